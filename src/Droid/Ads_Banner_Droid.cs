@@ -1,9 +1,10 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
-using Android.Graphics;
 using Android.Content;
 using Android.Gms.Ads;
 using Biblia.Droid;
+
+[assembly: ExportRenderer(typeof(AdsBanners), typeof(Ads_Banner_Droid))]
 
 namespace Biblia.Droid
 {

@@ -6,7 +6,6 @@ using SQLite;
 using Biblia.Droid.dbConnection;
 using Xamarin.Forms;
 using Biblia.Droid.Modelos;
-using Android.Widget;
 
 namespace Biblia.Droid
 {

@@ -60,7 +60,7 @@ namespace Biblia.views
                         break;
                     case "Audio":
                         AudioViewModel a = new AudioViewModel();
-                        a.DecirAudio_2(elemento.Parrafo);
+                        a.DecirAudio(elemento.Parrafo);
                         break;
                 }
 

@@ -1,6 +1,8 @@
 using Android.Gms.Ads;
 using Android.App;
 using Android.Content;
+
+[assembly: Xamarin.Forms.Dependency(typeof(Biblia.Droid.Implementations.AdmobInterstitial))]
 namespace Biblia.Droid.Implementations
 {
     /// <summary>

@@ -1,0 +1,6 @@
+namespace Biblia.ViewModels
+{
+    public class BaseViewModel
+    {
+    }
+}
