@@ -6,7 +6,6 @@ using System.Threading;
 using Biblia.Droid;
 using Biblia.views;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]

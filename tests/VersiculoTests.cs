@@ -1,5 +1,4 @@
 using System.IO;
-using System.Linq;
 using System.Threading;
 using Biblia.Droid.Modelos;
 using Plugin.TextToSpeech;
@@ -20,7 +19,7 @@ namespace Biblia.Tests
         {
             var menu = Inicio.Abrir();
             File.Delete(TextToSpeech.Ruta);
-            var texto = Inicio.Capitulo(menu, "Nuevo Testamento", "Juan", "3");
+            Inicio.Capitulo(menu, "Nuevo Testamento", "Juan", "3");
             ActionSheetArguments hoja = null;
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(menu, Page.ActionSheetSignalName, (p, a) => hoja = a);
             Inicio.Elegir(menu, v => ((VerseList)v).Numero == 16);

@@ -1,7 +1,6 @@
 // Stand-in for Xamarin.Forms' Android platform: Forms.Init sets up Xamarin.Forms with no device,
 // and ExportRendererAttribute, which each Xamarin.Forms platform defines for itself.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.IO.IsolatedStorage;
 using System.Reflection;

@@ -3,7 +3,6 @@
 // page is printed, alerts are printed and answered with their cancel button, and action sheets are
 // printed and wait for an answer.
 using System;
-using System.Linq;
 using Android.OS;
 using Xamarin.Forms.Internals;
 
@@ -32,7 +31,7 @@ namespace Xamarin.Forms.Platform.Android
                 alerta.SetResult(false);
             });
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName, (pagina, hoja) =>
-                Console.WriteLine("Acciones: " + hoja.Title + " [" + string.Join(", ", new[] { hoja.Cancel, hoja.Destruction }.Concat(hoja.Buttons ?? new string[0]).Where(b => b != null)) + "]"));
+                Console.WriteLine("Acciones: " + hoja.Title + " [" + hoja.Cancel + "] [" + hoja.Destruction + "] " + string.Join(", ", hoja.Buttons)));
             application.DescendantAdded += (s, e) => Mostrar(e.Element);
             MostrarArbol(application.MainPage);
         }
