@@ -59,6 +59,11 @@ namespace Biblia.Tests
             Assert.Equal(2, datos.ContarCapitulos(1, 1));
             // Génesis is no New Testament book.
             Assert.Equal(0, datos.ContarCapitulos(2, 1));
+
+            // A metadata row is found by the key it was inserted with.
+            var conexion = DependencyService.Get<IDBInterface>().CreateConnection();
+            conexion.Insert(new metadata { key = "idioma", value = "es" });
+            Assert.Equal("es", conexion.Find<metadata>("idioma")?.value);
         }
     }
 }

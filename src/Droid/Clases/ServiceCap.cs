@@ -7,12 +7,12 @@ namespace Biblia.Droid.Clases
    public static  class ServiceCap
     {
         /// <summary>
-        /// Holds the result of the last `cap` call that matched. Because this is static, it is
+        /// Holds the result of the last `cap` call. Because this is static, it is
         /// shared across every caller and thread.
         /// </summary>
         private static int valor { get; set; }
         /// <summary>
-        /// Holds the result of the last `for_Query_numero_libro` call that matched. Because this is
+        /// Holds the result of the last `for_Query_numero_libro` call. Because this is
         /// static, it is shared across every caller and thread.
         /// </summary>
         private static int Numero { get; set; }
@@ -24,8 +24,8 @@ namespace Biblia.Droid.Clases
         /// </summary>
         public static int cap(string NombreLibro)
         {
-            // A name not listed here, or null, changes nothing, so the method returns the value
-            // from the previous matching call. If no call has matched yet, it returns 0.
+            // A name not listed here, or null, returns 0.
+            valor = 0;
             switch (NombreLibro)
             {
                 // The cases run in book order, from Genesis through Revelation.
@@ -246,8 +246,8 @@ namespace Biblia.Droid.Clases
         public static  int for_Query_numero_libro(string NombreLibro)
         {
           
-            // A name not listed here, or null, returns the last number set by an earlier match. If
-            // nothing has matched yet, it returns 0.
+            // A name not listed here, or null, returns 0.
+            Numero = 0;
             switch (NombreLibro)
             {
                 case "Génesis":

@@ -7,7 +7,7 @@ namespace Biblia.Droid.Modelos
     [Table("metadata")]
     public class metadata
     {
-        [PrimaryKey,AutoIncrement]
+        [PrimaryKey]
         public string key { get; set; }
         public string value { get; set; }
     }
